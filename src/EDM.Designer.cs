@@ -1,5 +1,10 @@
 #pragma warning disable 1591
 
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("DatabaseModel", "StockBoard", "Board", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::VS2008SP1.Business.Board), "Stock", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::VS2008SP1.Business.Stock))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("DatabaseModel", "FK_StockInfo_Stock", "Stock", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::VS2008SP1.Business.Stock), "StockInfo", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::VS2008SP1.Business.StockInfo))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("DatabaseModel", "FK_StockPrice_Stock", "Stock", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::VS2008SP1.Business.Stock), "StockPrice", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::VS2008SP1.Business.StockPrice))]
+
 namespace VS2008SP1.Business {
     
     #region Entities
