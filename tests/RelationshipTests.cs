@@ -53,8 +53,8 @@ public class RelationshipTests
         stock.StockPrice.Add(Price("S1", 1, 10.5m));
         stock.StockPrice.Add(Price("S1", 2, 11.25m));
 
-        Assert.Equal(new[] { "01 10.5", "02 11.25" },
-            stock.StockPrice.Select(p => p.Date.ToString("dd") + " " + p.Price).OrderBy(t => t).ToArray());
+        Assert.Equal(new[] { Tuple.Create(1, 10.5m), Tuple.Create(2, 11.25m) },
+            stock.StockPrice.OrderBy(p => p.Date).Select(p => Tuple.Create(p.Date.Day, p.Price)).ToArray());
     }
 
     [Fact]
